@@ -26,6 +26,10 @@ check() {
 
 check "home page" / 200 "<title>Home Page</title>"
 check "Web API route" /api/nosuch 404 "No type was found that matches the controller named 'nosuch'"
+# With custom errors on and the Index view gone, HandleErrorAttribute shows the Error view.
+mv src/Views/Home/Index.cshtml src/Views/Home/Index.cshtml.aside
+echo '<configuration><system.web><customErrors mode="On" /></system.web></configuration>' > src/Web.config
+check "error page" / 500 "An error occurred while processing your request."
 
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]
