@@ -15,7 +15,7 @@ trap 'exit 1' INT TERM
 # check NAME PATH STATUS TEXT: retries for up to two minutes (the first answer compiles the views).
 check() {
     for _ in $(seq 120); do
-        body=$(curl -s -w '\n%{http_code}' "http://127.0.0.1:8080$2")
+        body=$(curl -s -m 10 -w '\n%{http_code}' "http://127.0.0.1:8080$2")
         if [ "${body##*$'\n'}" = "$3" ] && grep -qF "$4" <<< "$body"; then
             echo "PASS $1"; passed=$((passed + 1)); return
         fi
